@@ -27,7 +27,6 @@ namespace UnityEngine {
 			Input.down = new HashSet<KeyCode> (keys);
 			if (!started) { started = true; Call ("Start");}
 			Call ("Update");
-			Input.down.Clear ();
 		}
 
 		//the engine calls Start and Update by name, private or not
